@@ -1,0 +1,7 @@
+namespace DevExpress.Utils {
+	public enum DefaultBoolean {
+		Default,
+		True,
+		False
+	}
+}

@@ -1,0 +1,8 @@
+namespace DevExpress.XtraEditors.Controls {
+	public enum BorderStyles {
+		Default,
+		Style3D,
+		Flat,
+		HotFlat
+	}
+}

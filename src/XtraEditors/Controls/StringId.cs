@@ -1,0 +1,6 @@
+namespace DevExpress.XtraEditors.Controls {
+	public enum StringId {
+		DateEditToday,
+		DateEditClear
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace DevExpress.XtraEditors.Repository {
+	public class CustomWeekNumberEventArgs : EventArgs {
+		public CustomWeekNumberEventArgs(DateTime date, int weekNumber) {
+			Date = date;
+			WeekNumber = weekNumber;
+		}
+		/// <summary>
+		/// The first date of the week's row.
+		/// </summary>
+		public DateTime Date { get; private set; }
+		public int WeekNumber { get; set; }
+	}
+}
