@@ -5,10 +5,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors {
-	/// <summary>
-	/// Shows its value as a short date and drops down one DateEditCalendar, built with its own
-	/// settings, on a click, Alt+Down or F4. A click outside the popup closes it.
-	/// </summary>
 	public class DateEdit : Control, IMessageFilter {
 		const int WM_LBUTTONDOWN = 0x201, WM_RBUTTONDOWN = 0x204;
 		object editValue;

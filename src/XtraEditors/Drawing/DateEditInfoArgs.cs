@@ -1,9 +1,6 @@
 using System.Drawing;
 
 namespace DevExpress.XtraEditors.Drawing {
-	/// <summary>
-	/// What the painter draws one month with: the graphics and the month's bounds.
-	/// </summary>
 	public class DateEditInfoArgs {
 		public DateEditInfoArgs(Graphics graphics, Rectangle bounds) {
 			Graphics = graphics;

@@ -6,10 +6,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Drawing {
-	/// <summary>
-	/// The Vista look: a shaded header, and with the settings' edit time a clock face beside the
-	/// month, its hands at the shown date's time.
-	/// </summary>
 	public class VistaDateEditPainter : DateEditPainter {
 		public VistaDateEditPainter(DateEditCalendar calendar) : base(calendar) {
 		}

@@ -6,9 +6,6 @@ namespace DevExpress.XtraEditors.Repository {
 			Date = date;
 			WeekNumber = weekNumber;
 		}
-		/// <summary>
-		/// The first date of the week's row.
-		/// </summary>
 		public DateTime Date { get; private set; }
 		public int WeekNumber { get; set; }
 	}
