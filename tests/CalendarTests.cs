@@ -22,16 +22,17 @@ namespace DateEditor.Tests {
 		internal static void Invoke(Control control, string method, EventArgs e) {
 			typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
 		}
-		internal static void Click(DateEditCalendar calendar, DateTime date) {
+		internal static Rectangle CellOf(DateEditCalendar calendar, DateTime date) {
 			for(int row = 0; row < 6; row++) {
 				for(int column = 0; column < 7; column++) {
-					if(calendar.GetCellDate(row, column) != date) continue;
-					Rectangle cell = calendar.GetCellRect(row, column);
-					Invoke(calendar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0));
-					return;
+					if(calendar.GetCellDate(row, column) == date) return calendar.GetCellRect(row, column);
 				}
 			}
 			throw new ArgumentException("not shown: " + date);
+		}
+		internal static void Click(DateEditCalendar calendar, DateTime date) {
+			Rectangle cell = CellOf(calendar, date);
+			Invoke(calendar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0));
 		}
 		static DateEditCalendar Create(RepositoryItemDateEdit item, List<object> commits) {
 			DateEditCalendar calendar = new DateEditCalendar(item, null);
@@ -176,18 +177,12 @@ namespace DateEditor.Tests {
 		public void HolidaysAndTheTodayCellAreDrawnPerSettings() {
 			RepositoryItemDateEdit item = new RepositoryItemDateEdit();
 			DateEditCalendar calendar = Create(item, new List<object>());
-			DateTime sunday = calendar.GetCellDate(2, 0).AddDays((7 - (int)calendar.GetCellDate(2, 0).DayOfWeek) % 7);
+			Rectangle sunday = CellOf(calendar, new DateTime(2026, 1, 11));
 			Func<bool> sundayIsRed = () => {
-				for(int row = 0; row < 6; row++) {
-					for(int column = 0; column < 7; column++) {
-						if(calendar.GetCellDate(row, column) != sunday) continue;
-						Rectangle cell = calendar.GetCellRect(row, column);
-						using(Bitmap bitmap = Render(calendar)) {
-							for(int x = cell.Left; x < cell.Right; x++)
-								for(int y = cell.Top; y < cell.Bottom; y++)
-									if(bitmap.GetPixel(x, y).ToArgb() == Color.Red.ToArgb()) return true;
-						}
-					}
+				using(Bitmap bitmap = Render(calendar)) {
+					for(int x = sunday.Left; x < sunday.Right; x++)
+						for(int y = sunday.Top; y < sunday.Bottom; y++)
+							if(bitmap.GetPixel(x, y).ToArgb() == Color.Red.ToArgb()) return true;
 				}
 				return false;
 			};
@@ -196,15 +191,10 @@ namespace DateEditor.Tests {
 			Assert.False(sundayIsRed());
 
 			calendar.ResetState(null, DateTime.Today);
+			Rectangle today = CellOf(calendar, DateTime.Today);
 			Func<bool> todayIsFramed = () => {
-				for(int row = 0; row < 6; row++) {
-					for(int column = 0; column < 7; column++) {
-						if(calendar.GetCellDate(row, column) != DateTime.Today) continue;
-						using(Bitmap bitmap = Render(calendar))
-							return bitmap.GetPixel(calendar.GetCellRect(row, column).X, calendar.GetCellRect(row, column).Y).ToArgb() == Color.DarkOrange.ToArgb();
-					}
-				}
-				return false;
+				using(Bitmap bitmap = Render(calendar))
+					return bitmap.GetPixel(today.X, today.Y).ToArgb() == Color.DarkOrange.ToArgb();
 			};
 			Assert.True(todayIsFramed());
 			item.HighlightTodayCell = DefaultBoolean.False;
